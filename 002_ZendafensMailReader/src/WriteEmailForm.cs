@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using Zendafen.Common;
+using ForKids.Common;
 using System.Drawing;
 using System.Drawing.Imaging;
 

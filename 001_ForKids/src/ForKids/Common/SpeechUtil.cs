@@ -10,7 +10,7 @@ namespace ForKids.Common {
         SpeechVoiceSpeakFlags _spflags;
         SpeechVoiceSpeakFlags _spflagsPurge;
 
-        public static SpeechUtil GetInstance() {
+        public static SpeechUtil getInstance() {
             if (_speech == null) {
                 _speech = new SpeechUtil();
             }

@@ -97,7 +97,7 @@ namespace Zendafen.Common
                 byte[] compressedBytes = br.ReadBytes(compressedSize);
                 byte[] rawBytes = Decompress(compressedBytes, origSize);
 
-                string fullpath = directory + filename;
+                string fullpath = Path.Combine(directory, filename);
                 File.WriteAllBytes(fullpath, rawBytes);
             }
 
