@@ -10,7 +10,10 @@ namespace Zendafen.sMailReader
 
         public sMailConnector()
         {
+            // Read before the proxy exists: under Mono, creating it can switch the configuration system.
+            String url = System.Configuration.ConfigurationManager.AppSettings["sMail_WS_URL"];
             this._ws = new Zendafen.sMailReader.sMail.sMailWS();
+            this._ws.Url = url ?? sMail_WS_URL;
         }
 
         public static sMailConnector getConnector()
