@@ -3,7 +3,6 @@
 // console and handed to espeak-ng (Debian package espeak-ng) as a child process.
 using System;
 using System.Diagnostics;
-using System.Threading;
 using System.Threading.Tasks;
 
 namespace SpeechLib
@@ -38,6 +37,7 @@ namespace SpeechLib
         private Task _last = Task.FromResult(0);
         private int _generation;
         private Process _current;
+        private readonly object _purgeLock = new object();
 
         /// <summary>-10 (slowest) to 10 (fastest), 0 is the normal speed.</summary>
         public int Rate { get; set; }
@@ -76,16 +76,22 @@ namespace SpeechLib
 
         private void SpeakNow(string text, int wordsPerMinute, int generation)
         {
-            if (generation != _generation)
+            Process process;
+            // Checked and started under the lock that Purge takes, so a purge either skips this
+            // text or finds its process to stop.
+            lock (_purgeLock)
             {
-                return; // purged before its turn came
+                if (generation != _generation)
+                {
+                    return; // purged before its turn came
+                }
+                Console.WriteLine("Speaking: " + text);
+                ProcessStartInfo info = new ProcessStartInfo("espeak-ng", "--stdin -s " + wordsPerMinute);
+                info.UseShellExecute = false;
+                info.RedirectStandardInput = true;
+                process = Process.Start(info);
+                _current = process;
             }
-            Console.WriteLine("Speaking: " + text);
-            ProcessStartInfo info = new ProcessStartInfo("espeak-ng", "--stdin -s " + wordsPerMinute);
-            info.UseShellExecute = false;
-            info.RedirectStandardInput = true;
-            Process process = Process.Start(info);
-            _current = process;
             process.StandardInput.Write(text);
             process.StandardInput.Close();
             process.WaitForExit();
@@ -93,18 +99,20 @@ namespace SpeechLib
 
         private void Purge()
         {
-            Interlocked.Increment(ref _generation);
-            Process process = _current;
-            try
+            lock (_purgeLock)
             {
-                if (process != null && !process.HasExited)
+                _generation++;
+                try
                 {
-                    process.Kill();
+                    if (_current != null && !_current.HasExited)
+                    {
+                        _current.Kill();
+                    }
                 }
-            }
-            catch (InvalidOperationException)
-            {
-                // it ended meanwhile
+                catch (InvalidOperationException)
+                {
+                    // it ended meanwhile
+                }
             }
         }
     }
