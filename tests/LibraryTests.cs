@@ -66,4 +66,14 @@ public class LibraryTests
         Assert.Equal("A9993E364706816ABA3E25717850C26C9CD0D89D", MWCrypto.CalculateSHA1("abc", Encoding.ASCII));
         Assert.Equal("reader1001:apple-tree", MWCrypto.GetCryptString("reader1001", "apple-tree"));
     }
+
+    [Fact]
+    public void SayPurgeReturnsWhileItSpeaks()
+    {
+        SpeechUtil speech = SpeechUtil.getInstance();
+        speech.SayPurge("Stop that and say this");
+        Assert.False(speech.IsDone());
+        for (int i = 0; i < 100 && !speech.IsDone(); i++)
+            System.Threading.Thread.Sleep(100);
+    }
 }

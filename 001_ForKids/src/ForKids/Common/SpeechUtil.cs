@@ -19,7 +19,7 @@ namespace ForKids.Common {
 
         private SpeechUtil() {
             _spflags = SpeechVoiceSpeakFlags.SVSFlagsAsync;
-            _spflagsPurge = SpeechVoiceSpeakFlags.SVSFPurgeBeforeSpeak;
+            _spflagsPurge = SpeechVoiceSpeakFlags.SVSFlagsAsync | SpeechVoiceSpeakFlags.SVSFPurgeBeforeSpeak;
             _voice = new SpVoice();
         }
 
