@@ -51,7 +51,7 @@ public class MailReaderTests
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
         timer.Tick += (s, e) =>
         {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is WriteEmailForm));
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
             if (box != null)
             {
                 text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
@@ -62,6 +62,23 @@ public class MailReaderTests
         action();
         timer.Stop();
         return text;
+    }
+
+    // Answers the next showing of the dialog with the file, as a user would type its name and click Open.
+    static void PickWhenShown(OpenFileDialog dialog, string file)
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+        timer.Tick += (s, e) =>
+        {
+            ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            if (name.Visible)
+            {
+                timer.Stop();
+                name.Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+            }
+        };
+        timer.Start();
     }
 
     // Runs the action and returns what the speech stand-in was handed meanwhile.
@@ -210,6 +227,25 @@ public class MailReaderTests
             ReaderState.getInstance().AutoSpeech = true;
         }
         Assert.Contains("Speaking: To  grandma lucas", Spoken(() => to.Items[1].Selected = true));
+        form.Close();
+    }
+
+    [Fact]
+    public void PictureIsAddedAndAFileThatIsNoImageIsRefused()
+    {
+        WriteEmailForm form = Open();
+        OpenFileDialog dialog = Get<OpenFileDialog>(form, "openFileDialog1");
+        ToolStripButton addPicture = Get<ToolStripButton>(form, "toolStripButtonInsertPic");
+        string picture = Path.Combine(NewFolder(), "wide.png");
+        new System.Drawing.Bitmap(400, 100).Save(picture, System.Drawing.Imaging.ImageFormat.Png);
+
+        PickWhenShown(dialog, picture);
+        Assert.Null(MessageShown(addPicture.PerformClick));
+
+        string notAPicture = Path.Combine(NewFolder(), "note.jpg");
+        File.WriteAllText(notAPicture, "not a picture");
+        PickWhenShown(dialog, notAPicture);
+        Assert.Equal("Error adding picture. The file format is unsupported.", MessageShown(addPicture.PerformClick));
         form.Close();
     }
 

@@ -501,7 +501,7 @@ namespace Zendafen.sMailReader
             // 
             // openFileDialog1
             // 
-            this.openFileDialog1.Filter = "\"*.jpg,*.bmp,*.gif|*.jpg;*.bmp;*.gif|All files|*.*\"";
+            this.openFileDialog1.Filter = "*.jpg,*.bmp,*.gif|*.jpg;*.bmp;*.gif|All files|*.*";
             // 
             // yesOfCourseToolStripMenuItem
             // 

@@ -300,17 +300,29 @@ namespace Zendafen.sMailReader
 
 
 
-                Image img = Image.FromFile(file);
+                Image img;
+                try
+                {
+                    img = Image.FromFile(file);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Error adding picture. The file format is unsupported.");
+                    return;
+                }
 
                 if (img.Width > this.MAX_PIC_WIDTH)
                 {
-                    img = ResizeImage(img, MAX_PIC_WIDTH, (int)(img.Height * ((float)MAX_PIC_WIDTH / img.Width)));
+                    using (Image old = img)
+                        img = ResizeImage(old, MAX_PIC_WIDTH, Math.Max(1, (int)(old.Height * ((float)MAX_PIC_WIDTH / old.Width))));
                 }
                 if (img.Height > this.MAX_PIC_HEIGHT)
                 {
                     // Width is clamped first, then height, so both end up at most 200. For
-                    // example, 300x600 becomes 200x400 and then 100x200. The int casts truncate.
-                    img = ResizeImage(img, (int)(img.Width * ((float)MAX_PIC_HEIGHT / img.Height)), MAX_PIC_HEIGHT);
+                    // example, 300x600 becomes 200x400 and then 100x200. The int casts truncate,
+                    // but never below 1.
+                    using (Image old = img)
+                        img = ResizeImage(old, Math.Max(1, (int)(old.Width * ((float)MAX_PIC_HEIGHT / old.Height))), MAX_PIC_HEIGHT);
                 }
 
                 //Now Convert the resized file to jpeg to save space
@@ -325,6 +337,7 @@ namespace Zendafen.sMailReader
 
                 MemoryStream ms = new MemoryStream();
                 img.Save(ms, jpegCodec, encoderParams);
+                img.Dispose();
                 // Image.FromStream needs its stream to stay open for as long as the image is used,
                 // so ms is left undisposed here.
                 Image imgnew = Image.FromStream(ms);
