@@ -20,6 +20,6 @@ for i in $(seq 100); do
 done
 case "$COMMAND" in
     test) xvfb-run -a dotnet test "$ROOT/tests/Tests.csproj" --no-build ;;
-    start) mono "$ROOT/002_ZendafensMailReader/bin/Debug/net48/ZendafensMailReader.exe" "$@" ;;
+    start) mono "$ROOT/ZendafensMailReader/bin/Debug/net48/ZendafensMailReader.exe" "$@" ;;
     *) echo "usage: $0 test | start USERID [FROMACCTID FROMUSERID FROMSUBJECT]" >&2; exit 2 ;;
 esac
