@@ -37,14 +37,12 @@ namespace Zendafen.Common
 
         public static int ReadAllBytesFromStream(Stream stream, byte[] buffer) {
             int total = 0;
-            int count = 0;
             while (true) {
                 int i = stream.Read(buffer, total, buffer_size);
                 if (i == 0) break;
                 total += i;
-                count += i;
             }
-            return count;
+            return total;
         }
 
         public static byte[] PackDirectory(string directory) {
