@@ -76,7 +76,7 @@ namespace Zendafen.sMailReader
 
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //ignore
             }
@@ -103,7 +103,7 @@ namespace Zendafen.sMailReader
         {
             // Each entry is a string[] holding the account id, user id and relationship. Any other
             // element type makes the foreach cast throw.
-            object[] friends = (object[])_ws.GetFriendList(ReaderState.getInstance().ReaderID,
+            object[] friends = _ws.GetFriendList(ReaderState.getInstance().ReaderID,
                 MWCrypto.GetCryptString(ReaderState.getInstance().ReaderID, ReaderState.getInstance().Secret),
                 ReaderState.getInstance().UserID);
 
@@ -237,7 +237,6 @@ namespace Zendafen.sMailReader
             string msg = "To ";
             foreach (int i in listViewTo.SelectedIndices)
             {
-                string to_acctid = ((string[])_friends[i])[0];
                 string to_userid = ((string[])_friends[i])[1];
 
                 msg += " " + to_userid;
@@ -347,7 +346,7 @@ namespace Zendafen.sMailReader
                 {
                     this.richTextBoxMsg.Paste();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     MessageBox.Show("Error adding picture. The file format is unsupported.");
                 }
